@@ -487,6 +487,7 @@ public class Ads : MonoBehaviour
         if (interstitial.IsLoaded())
         {
             interstitial.Show();
+            RequestInterstitial();
         }
         else
         {

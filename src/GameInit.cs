@@ -27,7 +27,6 @@ public class GameInit : MonoBehaviour {
         {
             PlayerPrefs.SetInt("ToLevel", 1);
         }
-        else
         {
             ToLevel = PlayerPrefs.GetInt("ToLevel");
             // Batanın haritasını buluyorum, mapset dizisine göre, daha sonra bu haritaya göre random enemy ekliyorum...

@@ -29,7 +29,7 @@ public class AdsTests : SceneTest
     }
 
     [Fact]
-    public void Admob_ShowSplashAd_ShowsTheInterstitialOnceThenFindsNoneLoaded()
+    public void Admob_ShowSplashAd_ShowsTheInterstitialThenLoadsTheNext()
     {
         Ads ads = Scenes.AwakeAds(false);
 
@@ -38,7 +38,9 @@ public class AdsTests : SceneTest
 
         Assert.Equal(new[] {
             "[Admob] interstitial ad shown: " + UnitId,
-            "Interstitial is not ready yet.",
+            "[Admob] interstitial ad loaded: " + UnitId,
+            "[Admob] interstitial ad shown: " + UnitId,
+            "[Admob] interstitial ad loaded: " + UnitId,
         }, Lines.Skip(2));
     }
 

@@ -37,12 +37,13 @@ public class GameInitTests : SceneTest
     }
 
     [Fact]
-    public void Awake_FirstRunStoresLevelOneAndBuildsNothing()
+    public void Awake_FirstRunStoresLevelOneAndBuildsIt()
     {
         GameObject[] roads = Scenes.AwakeLevelScene("Enemy");
 
         Assert.Equal(1, PlayerPrefs.GetInt("ToLevel"));
-        Assert.All(roads, road => Assert.Same(road, GameObject.Find(road.name)));
-        Assert.DoesNotContain(Object.FindObjectsOfType<GameObject>(), o => o.name.EndsWith("(Clone)"));
+        Assert.True(roads[0].activeSelf);
+        Assert.Null(GameObject.Find("Road_2"));
+        Assert.Equal(GameObject.Find("StartPoint_1").transform.position, Copies("Car").Single().transform.position);
     }
 }
