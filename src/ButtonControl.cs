@@ -22,7 +22,7 @@ public class ButtonControl : MonoBehaviour {
         for (int i = 0; i < value.Length; i++)
         {
             char letter = value[i];
-            result = 10 * result + (letter - 48);
+            result = 10 * result + (letter - '0');
         }
         return result;
     }
@@ -58,7 +58,7 @@ public class ButtonControl : MonoBehaviour {
                     string[] PlayedLevels = PlayedLevel.Split(',');
                     foreach (string number in PlayedLevels)
                     {
-                        int playedCount = IntParseFast(number.ToString());
+                        int playedCount = IntParseFast(number);
                         if (playedCount == CurrentLevelCount)
                         {
                             gameObject.GetComponentInChildren<Text>().color = Color.gray;
