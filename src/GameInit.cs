@@ -27,19 +27,17 @@ public class GameInit : MonoBehaviour {
         {
             PlayerPrefs.SetInt("ToLevel", 1);
         }
-        {
-            ToLevel = PlayerPrefs.GetInt("ToLevel");
-            // Batanın haritasını buluyorum, mapset dizisine göre, daha sonra bu haritaya göre random enemy ekliyorum...
-            lastToLevel = MapSets[ToLevel - 1];
-            SetupRoad(MapSets[ToLevel - 1]);
-            StartPoint = GameObject.Find("StartPoint_" + lastToLevel);
-            FinishPoint = GameObject.Find("FinishPoint_" + lastToLevel);
-            Debug.Log("Oluşturulan StartPoint: StartPoint_" + lastToLevel);
-            Debug.Log("Oluşturulan FinishPoint: FinishPoint_" + lastToLevel);
-            SetupMap();
-            SetupEnemyObjects();
-            SetupCar();
-        }
+        ToLevel = PlayerPrefs.GetInt("ToLevel");
+        // Batanın haritasını buluyorum, mapset dizisine göre, daha sonra bu haritaya göre random enemy ekliyorum...
+        lastToLevel = MapSets[ToLevel - 1];
+        SetupRoad(MapSets[ToLevel - 1]);
+        StartPoint = GameObject.Find("StartPoint_" + lastToLevel);
+        FinishPoint = GameObject.Find("FinishPoint_" + lastToLevel);
+        Debug.Log("Oluşturulan StartPoint: StartPoint_" + lastToLevel);
+        Debug.Log("Oluşturulan FinishPoint: FinishPoint_" + lastToLevel);
+        SetupMap();
+        SetupEnemyObjects();
+        SetupCar();
     }
     void SetupEnemyObjects()
     {
